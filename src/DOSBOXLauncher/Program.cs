@@ -8,13 +8,13 @@ namespace DOSBOXBATLanzador
     {
         static void Main(string[] args)
         {
-            string text = Environment.CurrentDirectory + "\\DOSBOX.BAT";
-            if (File.Exists(text))
+            string batchFilePath = Environment.CurrentDirectory + "\\DOSBOX.BAT";
+            if (File.Exists(batchFilePath))
             {
                 try
                 {
                     Process process = new Process();
-                    process.StartInfo.FileName = text;
+                    process.StartInfo.FileName = batchFilePath;
                     process.StartInfo.UseShellExecute = false;
                     process.StartInfo.CreateNoWindow = true;
                     process.Start();
